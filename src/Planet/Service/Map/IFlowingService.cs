@@ -1,0 +1,12 @@
+namespace Planet.Service.Map
+{
+	public interface IFlowingService
+	{
+		/// <summary>
+		/// Turns fluid flow on.
+		/// </summary>
+		void Enable();
+		void Disable();
+		void SetSkin();
+	}
+}
