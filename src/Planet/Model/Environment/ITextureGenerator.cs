@@ -4,7 +4,6 @@ using Planet.Model.Map;
 using Planet.Model.Map.Item;
 using Planet.Tools.Map;
 using UnityEngine;
-using IBlock = Planet.Model.Map.Block.IBlock;
 
 namespace Planet.Model.Environment
 {

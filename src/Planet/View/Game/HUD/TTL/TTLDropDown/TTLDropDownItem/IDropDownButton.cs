@@ -1,4 +1,3 @@
-using Planet.Enums.TimeTrial;
 using Planet.Tools.Pool;
 using Planet.View.Game.Shared;
 using Planet.View.Shared.DropDown.DropDownItem;

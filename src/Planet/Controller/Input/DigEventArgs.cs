@@ -1,0 +1,6 @@
+namespace Planet.Controller.Input
+{
+	public class DigEventArgs
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.Controller.Shared.Windows.DialogWindow
+{
+	public interface IDialogWindowController
+	{
+	}
+}

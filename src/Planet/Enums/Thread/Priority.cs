@@ -1,0 +1,10 @@
+namespace Planet.Enums.Thread
+{
+	/// <summary>
+	/// The thread on which an event from the server is processed.
+	/// </summary>
+	public enum Priority
+	{
+		MainThread
+	}
+}

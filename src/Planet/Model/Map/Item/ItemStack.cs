@@ -1,0 +1,6 @@
+namespace Planet.Model.Map.Item
+{
+	public class ItemStack
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.Model.Network.Multiplayer
+{
+	public class EnemyInfo
+	{
+	}
+}

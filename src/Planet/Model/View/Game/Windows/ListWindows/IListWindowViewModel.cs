@@ -1,0 +1,6 @@
+namespace Planet.Model.View.Game.Windows.ListWindows
+{
+	public interface IListWindowViewModel
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet
+{
+	public abstract class ProtoAction
+	{
+	}
+}

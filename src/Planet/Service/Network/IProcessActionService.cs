@@ -1,0 +1,6 @@
+namespace Planet.Service.Network
+{
+	public interface IProcessActionService
+	{
+	}
+}

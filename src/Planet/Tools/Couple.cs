@@ -1,0 +1,6 @@
+namespace Planet.Tools
+{
+	public class Couple<T1, T2>
+	{
+	}
+}

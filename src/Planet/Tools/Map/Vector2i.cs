@@ -1,0 +1,6 @@
+namespace Planet.Tools.Map
+{
+	public struct Vector2i
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.Tools.Pool
+{
+	public interface IPoolable
+	{
+	}
+}

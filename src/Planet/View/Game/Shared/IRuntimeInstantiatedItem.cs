@@ -1,0 +1,6 @@
+namespace Planet.View.Game.Shared
+{
+	public interface IRuntimeInstantiatedItem
+	{
+	}
+}

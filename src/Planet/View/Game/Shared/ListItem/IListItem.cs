@@ -1,0 +1,6 @@
+namespace Planet.View.Game.Shared.ListItem
+{
+	public interface IListItem
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.View.Shared.DropDown.DropDownItem
+{
+	public interface IDropDownItem<T>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.View.Shared.PlayerIcon
+{
+	public interface IPlayerIcon
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.View.Shared.PlayerIcon.SkinPlayerIcon
+{
+	internal class SkinPlayerIcon
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.View.Shared.Windows.DialogWindow
+{
+	public interface IDialogWindowView
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Planet.View.Shared.Windows.MessageWindow
+{
+	public interface IMessageWindowView
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace protocol
+{
+    public class pRentChunksFailedEvent
+    {
+        public int error_code { get; set; }
+    }
+}
