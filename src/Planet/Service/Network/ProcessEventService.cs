@@ -39,8 +39,6 @@ namespace Planet.Service.Network
 			protoEvent.SetProtoEvent(message);
 			if (protoEvent.EventPriority == Priority.MainThread)
 				_mainThreadEvents.Enqueue(protoEvent);
-			else
-				protoEvent.ProcessEvent(this);
 		}
 
 		/// <summary>
