@@ -19,7 +19,7 @@ namespace Planet.View.Factory
 		/// Makes an item under a parent in a scroll view; putToTop defaults to false, which puts it
 		/// at the end.
 		/// </summary>
-		IListItem CreateListItem(ITransform parent, string name, string text, object value, FontType unity, UIScrollView uiScrollView, bool putToTop = false);
+		IListItem CreateListItem(ITransform parent, string name, string text, object value, FontType fontType, UIScrollView uiScrollView, bool putToTop = false);
 		void PutAll();
 		/// <summary>
 		/// Places the first count items.
